@@ -5,6 +5,10 @@ using TMPro;
 
 public partial class pixelWars : MonoBehaviour
 {
+    public SpriteRenderer[] pixels, leftHalf, rightHalf;
+    public Color[] colors;
+    private List<int> allowedNums, directions;
+    private int leftIndex, rightIndex, index;
 
     public pixelWars() {
 		this.allowedNums = new List<int>();
