@@ -46,14 +46,14 @@ public partial class pixelWars : MonoBehaviour
         for(int i = 0; i < pixels.Length; i++)
         {
             allowedNums.Clear();
-            for(int j = 0; j < 4; j++) {
+            for(int j = 0; j < directions.Count; j++) {
 
                 if(i + directions[j] >= 0 && i + directions[j] < pixels.Length && pixels[i].color == pixels[i + directions[j]].color) {
                     allowedNums.Add(j);
                 }
 
             }
-            index = UnityEngine.Random.Range(0, 4);
+            index = UnityEngine.Random.Range(0, directions.Count);
             if(allowedNums.Contains(index) == false) {
                 if(pixels[i].color == colors[leftIndex]) {
                     pixels[i].color = colors[rightIndex];
